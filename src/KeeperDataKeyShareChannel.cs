@@ -1,0 +1,11 @@
+namespace Daldevel.RemoteDesktopManager
+{
+    /// <summary>
+    /// KeeperPush is 0 and AdminApproval is 1.
+    /// </summary>
+    public enum KeeperDataKeyShareChannel
+    {
+        KeeperPush,
+        AdminApproval
+    }
+}

@@ -1,0 +1,11 @@
+namespace Daldevel.RemoteDesktopManager
+{
+    /// <summary>
+    /// LDAP is 0 and CSV is 1.
+    /// </summary>
+    public enum LocalAdminReportSearchType
+    {
+        LDAP,
+        CSV,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Daldevel.RemoteDesktopManager
+{
+    /// <summary>
+    /// AdapterName is 0 and DeviceName is 1.
+    /// </summary>
+    public enum NetworkAdapterDisplayName
+    {
+        AdapterName,
+        DeviceName
+    }
+}

@@ -1,0 +1,14 @@
+using Daldevel.ModelGenerator.Attributes;
+
+namespace Daldevel.RemoteDesktopManager
+{
+    /// <summary>
+    /// Includes passes the lblType resource number; Custom is 0.
+    /// </summary>
+    [AngularModelGenerator(Includes = new int[] { (int)ResourceNames.Value.lblType } )]
+    public enum OpenVPNConfigurationType
+    {
+        Custom, 
+        Existing
+    }
+}

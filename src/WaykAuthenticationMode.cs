@@ -1,0 +1,11 @@
+namespace Daldevel.RemoteDesktopManager
+{
+    public enum WaykAuthenticationMode
+    {
+        /// <summary>
+        /// Host is 0 and the default.
+        /// </summary>
+        Host,
+        UniqueID,
+    }
+}
