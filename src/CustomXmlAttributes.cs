@@ -42,4 +42,26 @@ namespace Daldevel.RemoteDesktopManager
         public WindowPoint maxPosition;
         public WindowRect normalPosition;
     }
+
+    /// <summary>
+    /// Field order matches Win32's POINT, so WindowPlacement keeps the WINDOWPLACEMENT layout.
+    /// </summary>
+    [Serializable]
+    public struct WindowPoint
+    {
+        public int x;
+        public int y;
+    }
+
+    /// <summary>
+    /// Field order matches Win32's RECT, so WindowPlacement keeps the WINDOWPLACEMENT layout.
+    /// </summary>
+    [Serializable]
+    public struct WindowRect
+    {
+        public int left;
+        public int top;
+        public int right;
+        public int bottom;
+    }
 }

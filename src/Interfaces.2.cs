@@ -1,4 +1,4 @@
-using Resources;
+using Daldevel.ModelGenerator.Attributes;
 
 namespace Daldevel.RemoteDesktopManager;
 

@@ -1,3 +1,5 @@
+using Daldevel.ModelGenerator.Attributes;
+
 namespace Daldevel.RemoteDesktopManager;
 
 public enum SessionAddOnEditMode

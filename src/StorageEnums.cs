@@ -1,4 +1,5 @@
-using Resources;
+using System;
+using Daldevel.ModelGenerator.Attributes;
 
 namespace Daldevel.RemoteDesktopManager;
 

@@ -30,5 +30,7 @@ namespace System.Runtime.CompilerServices
             // is kept in Version.
             Version = a;
         }
+
+        public int Version { get; }
     }
 }
