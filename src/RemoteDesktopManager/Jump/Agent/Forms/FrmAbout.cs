@@ -1,4 +1,5 @@
 namespace RemoteDesktopManager.Jump.Agent.Forms {
+    using Resources = Daldevel.RemoteDesktopManager.UI.Icons;
     public class FrmAbout : System.Windows.Forms.Form {
         private System.ComponentModel.IContainer components;
         private Daldevel.RemoteDesktopManager.Controls.EnhancedPictureBox pictureBoxLogo;

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Daldevel.RemoteDesktopManager.Controls
+{
+    public class EnhancedPictureBox : PictureBox
+    {
+    }
+}
