@@ -1,4 +1,5 @@
 using System.Reflection;
+using System.ServiceProcess;
 using System.Windows.Forms;
 using Daldevel.RemoteDesktopManager.Controls;
 using Daldevel.RemoteDesktopManager.UI;
@@ -14,7 +15,7 @@ namespace Daldevel.Core.Tests
         public void ShowsTheAssemblyLicenceAndConnection()
         {
             var library = typeof(FrmAbout).Assembly;
-            ServiceKey.Delete();
+            ServiceKey.Create(ServiceControllerStatus.Stopped);
             try
             {
                 var form = new FrmAbout();
@@ -28,7 +29,7 @@ namespace Daldevel.Core.Tests
                 var connection = Dialog.Field<EnhancedPictureBox>(form, "pictureBoxConnectionStatus");
                 Assert.Same(Icons.BadgeWarningSmall, connection.Image);
                 form.Show();
-                ServiceKey.Create();
+                ServiceKey.Create(ServiceControllerStatus.Running);
                 Assert.True(Dialog.PumpUntil(() => connection.Image == Icons.BadgeNoticeSmall, 5000));
                 form.Close();
             }

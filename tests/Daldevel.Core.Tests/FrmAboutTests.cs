@@ -1,5 +1,6 @@
 using System.IO;
 using System.Reflection;
+using System.ServiceProcess;
 using System.Windows.Forms;
 using Daldevel.RemoteDesktopManager.Controls;
 using Daldevel.RemoteDesktopManager.UI;
@@ -65,14 +66,16 @@ namespace Daldevel.Core.Tests
         [Fact]
         public void FollowsTheServiceWhileOpenAndClosesOnEscape()
         {
-            ServiceKey.Delete();
+            ServiceKey.Create(ServiceControllerStatus.Stopped);
             try
             {
                 var form = new FrmAbout();
                 var label = Dialog.Field<Label>(form, "lblService");
+                Assert.Equal("Windows Service is not installed or is not running", label.Text);
+                Assert.Same(Icons.BadgeWarningSmall, Dialog.Field<EnhancedPictureBox>(form, "imgServiceStatus").Image);
                 form.Show();
 
-                ServiceKey.Create();
+                ServiceKey.Create(ServiceControllerStatus.Running);
                 Assert.True(Dialog.PumpUntil(() => label.Text == "Windows Service is Running", 5000));
                 Assert.Same(Icons.BadgeNoticeSmall, Dialog.Field<EnhancedPictureBox>(form, "imgServiceStatus").Image);
 
@@ -80,7 +83,7 @@ namespace Daldevel.Core.Tests
                 Assert.True(form.PreProcessMessage(ref escape));
                 Assert.True(Dialog.PumpUntil(() => form.IsDisposed, 2000));
 
-                ServiceKey.Delete();
+                ServiceKey.Create(ServiceControllerStatus.Stopped);
                 Assert.False(Dialog.PumpUntil(() => label.Text != "Windows Service is Running", 2500));
             }
             finally

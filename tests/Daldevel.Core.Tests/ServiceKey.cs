@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.ServiceProcess;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -9,17 +10,27 @@ using Xunit;
 namespace Daldevel.Core.Tests
 {
     /// <summary>
-    /// The agent service's registry key, which the tests of this collection create and remove one
-    /// test at a time.
+    /// The agent service's registry key and the status that the service control manager reports,
+    /// which the tests of this collection set and remove one test at a time.
     /// </summary>
     [CollectionDefinition(nameof(ServiceKey))]
     public static class ServiceKey
     {
         private const string Path = @"SYSTEM\CurrentControlSet\Services\" + ServiceManager.ServiceName;
 
-        public static void Create() => Registry.LocalMachine.CreateSubKey(Path).Dispose();
+        private static readonly Func<ServiceControllerStatus> query = ServiceManager.QueryStatus;
 
-        public static void Delete() => Registry.LocalMachine.DeleteSubKeyTree(Path, false);
+        public static void Create(ServiceControllerStatus status)
+        {
+            ServiceManager.QueryStatus = () => status;
+            Registry.LocalMachine.CreateSubKey(Path).Dispose();
+        }
+
+        public static void Delete()
+        {
+            Registry.LocalMachine.DeleteSubKeyTree(Path, false);
+            ServiceManager.QueryStatus = query;
+        }
     }
 
     public static class Dialog

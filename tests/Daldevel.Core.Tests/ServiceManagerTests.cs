@@ -1,4 +1,5 @@
 using System;
+using System.ServiceProcess;
 using RemoteDesktopManager.Jump.Agent;
 using Xunit;
 
@@ -17,8 +18,8 @@ namespace Daldevel.Core.Tests
             try
             {
                 Assert.False(Dialog.PumpUntil(() => raised > 0, 2500));
-                ServiceKey.Create();
-                Assert.True(ServiceManager.IsServiceInstalled);
+                ServiceKey.Create(ServiceControllerStatus.Running);
+                Assert.True(ServiceManager.IsServiceRunning);
                 Assert.True(Dialog.PumpUntil(() => raised > 0, 5000));
                 Assert.False(Dialog.PumpUntil(() => raised > 1, 2500));
             }

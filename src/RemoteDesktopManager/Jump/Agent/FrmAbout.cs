@@ -128,12 +128,11 @@ namespace RemoteDesktopManager.Jump.Agent
 
         private void SetServiceStatus()
         {
-            // Only the installed flag is checked, so an installed but stopped service still shows
-            // as running.
-            lblService.Text = ServiceManager.IsServiceInstalled
+            // An installed but stopped service shows as not running.
+            lblService.Text = ServiceManager.IsServiceRunning
 	            ? "Windows Service is Running"
 	            : "Windows Service is not installed or is not running";
-            imgServiceStatus.Image = ServiceManager.IsServiceInstalled
+            imgServiceStatus.Image = ServiceManager.IsServiceRunning
 	            ? Icons.BadgeNoticeSmall
 	            : Icons.BadgeWarningSmall;
         }

@@ -1,13 +1,14 @@
 using Microsoft.Win32;
 using System;
+using System.ServiceProcess;
 using System.Threading;
 
 namespace RemoteDesktopManager.Jump.Agent
 {
     /// <summary>
-    /// Status of the agent's Windows service. While anyone is subscribed to StatusChanged, the
-    /// status is polled on a timer, and the event is raised on the timer's thread, not on the UI
-    /// thread, each time it changes.
+    /// Status of the agent's Windows service. While anyone is subscribed to StatusChanged, whether
+    /// the service runs is polled on a timer, and the event is raised on the timer's thread, not on
+    /// the UI thread, each time it changes.
     /// </summary>
     public static class ServiceManager
     {
@@ -19,6 +20,17 @@ namespace RemoteDesktopManager.Jump.Agent
         private static EventHandler statusChanged;
         private static Timer timer;
         private static bool lastStatus;
+
+        /// <summary>
+        /// Reads the installed service's status from the service control manager.
+        /// </summary>
+        internal static Func<ServiceControllerStatus> QueryStatus = () =>
+        {
+            using (var service = new ServiceController(ServiceName))
+            {
+                return service.Status;
+            }
+        };
 
         /// <summary>
         /// Whether the service is installed, that is whether its key exists under
@@ -35,6 +47,30 @@ namespace RemoteDesktopManager.Jump.Agent
             }
         }
 
+        /// <summary>
+        /// Whether the service is installed and running.
+        /// </summary>
+        public static bool IsServiceRunning
+        {
+            get
+            {
+                try
+                {
+                    return IsServiceInstalled && QueryStatus() == ServiceControllerStatus.Running;
+                }
+                catch (InvalidOperationException)
+                {
+                    // The service was removed after its key was read.
+                    return false;
+                }
+                catch (NotImplementedException)
+                {
+                    // Mono on Unix has no service control manager, so no Windows service runs there.
+                    return false;
+                }
+            }
+        }
+
         public static event EventHandler StatusChanged
         {
             add
@@ -43,7 +79,7 @@ namespace RemoteDesktopManager.Jump.Agent
                 {
                     if (timer == null)
                     {
-                        lastStatus = IsServiceInstalled;
+                        lastStatus = IsServiceRunning;
                         timer = new Timer(Poll, null, PollInterval, PollInterval);
                     }
                     statusChanged += value;
@@ -68,7 +104,7 @@ namespace RemoteDesktopManager.Jump.Agent
             EventHandler handler;
             lock (sync)
             {
-                bool status = IsServiceInstalled;
+                bool status = IsServiceRunning;
                 if (status == lastStatus)
                 {
                     return;

@@ -7,7 +7,7 @@ namespace RemoteDesktopManager.Jump.Agent.Forms
     /// </summary>
     public static class AgentService
     {
-        public static bool IsConnected => ServiceManager.IsServiceInstalled;
+        public static bool IsConnected => ServiceManager.IsServiceRunning;
 
         public static event EventHandler ConnectionStatusChanged
         {
