@@ -140,9 +140,12 @@ namespace RemoteDesktopManager.Jump.Agent
         private void ServiceManager_StatusChanged(object sender, EventArgs e)
         {
             // Marshals to the UI thread because StatusChanged may be raised off it; Invoke blocks
-            // the raising thread until SetServiceStatus has run, and throws if the form handle is
-            // gone.
-            var result = this.Invoke(new Action(SetServiceStatus));
+            // the raising thread until SetServiceStatus has run. Without a handle, before it is
+            // created or once it is gone, the change is not shown.
+            if (IsHandleCreated)
+            {
+                var result = this.Invoke(new Action(SetServiceStatus));
+            }
         }
 
         protected override void Dispose(bool disposing)
@@ -151,6 +154,8 @@ namespace RemoteDesktopManager.Jump.Agent
             {
                 components_.Dispose();
             }
+            // A form disposed without closing still holds its subscription.
+            ServiceManager.StatusChanged -= ServiceManager_StatusChanged;
             base.Dispose(disposing);
         }
 

@@ -101,8 +101,10 @@ namespace RemoteDesktopManager.Jump.Agent.Forms {
         }
         private void OnConnectionStatusChanged(object sender, System.EventArgs e) {
             // ConnectionStatusChanged may be raised off the UI thread, so the update is marshalled
-            // with Invoke; Invoke throws if the form's handle is gone or not yet created.
-            this.Invoke(new System.Action(UpdateConnectionStatus));
+            // with Invoke, once the form's handle is created and while it lasts.
+            if (IsHandleCreated) {
+                this.Invoke(new System.Action(UpdateConnectionStatus));
+            }
         }
         protected override void Dispose(bool disposing) {
             if (disposing) {
@@ -110,6 +112,8 @@ namespace RemoteDesktopManager.Jump.Agent.Forms {
                     components.Dispose();
                 }
             }
+            // A form disposed without closing still holds its subscription.
+            AgentService.ConnectionStatusChanged -= new System.EventHandler(OnConnectionStatusChanged);
             base.Dispose(disposing);
         }
         private void InitializeComponent() {
