@@ -31,8 +31,8 @@ namespace Daldevel.Core.Tests
                     Dialog.Field<Label>(form, "lbl_version").Text);
                 Assert.Equal("(" + library.GetCustomAttribute<AssemblyFileVersionAttribute>().Version + ")",
                     Dialog.Field<Label>(form, "lbl_buildnumber").Text);
-                Assert.Equal(library.GetCustomAttribute<AssemblyCopyrightAttribute>().Copyright, Dialog.Field<Label>(form, "lblWebsite").Text);
-                Assert.Equal(library.GetCustomAttribute<AssemblyDescriptionAttribute>().Description, Dialog.Field<Label>(form, "lbl_res_version").Text);
+                Assert.Equal(library.GetCustomAttribute<AssemblyCopyrightAttribute>().Copyright, Dialog.Field<Label>(form, "lblCopyright").Text);
+                Assert.Equal(library.GetCustomAttribute<AssemblyDescriptionAttribute>().Description, Dialog.Field<Label>(form, "lblDescription").Text);
                 Assert.Equal("Middleware Path: " + Path.GetDirectoryName(library.Location), Dialog.Field<Label>(form, "lblInstallPath").Text);
                 form.Show();
                 form.Close();

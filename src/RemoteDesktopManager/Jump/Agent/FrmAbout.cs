@@ -15,18 +15,18 @@ namespace RemoteDesktopManager.Jump.Agent
     /// </summary>
     public class FrmAbout : Form
     {
-        private System.ComponentModel.IContainer components_;
-        private Daldevel.RemoteDesktopManager.Controls.EnhancedPictureBox enhancedPictureBox4;
+        private System.ComponentModel.IContainer components;
+        private Daldevel.RemoteDesktopManager.Controls.EnhancedPictureBox imgLogo;
         private Label lblInstallPath;
         private Label lblCaption;
         private Label lbl_version;
-        private Label lblWebsite;
+        private Label lblCopyright;
         private Label label_plugin;
         private Label lbl_buildnumber;
-        private Label lbl_res_version;
+        private Label lblDescription;
         private Daldevel.RemoteDesktopManager.Controls.OfficePanel officePanel;
         private Label lblService;
-        private Label pct_shield;
+        private Label lblElevated;
         private Button btn_ok;
         private Label lblSshServer;
         private Label lblEnabledSshFunctionallity;
@@ -50,8 +50,8 @@ namespace RemoteDesktopManager.Jump.Agent
         {
             lbl_version.Text = ProductInfo.Display;
 			lbl_buildnumber.Text = string.Format("({0})", AgentInfo.Build);
-            lblWebsite.Text = AgentInfo.Copyright;
-            lbl_res_version.Text = AgentInfo.Description;
+            lblCopyright.Text = AgentInfo.Copyright;
+            lblDescription.Text = AgentInfo.Description;
             string copyrightNotice = AgentInfo.Notice;
             if (!string.IsNullOrEmpty(copyrightNotice))
             {
@@ -60,7 +60,7 @@ namespace RemoteDesktopManager.Jump.Agent
 
             this.lblInstallPath.Text = string.Format("Middleware Path: {0}", AgentInfo.InstallationPath);
 
-            pct_shield.Visible = SystemUtils.IsElevatedPrivilege;
+            lblElevated.Visible = SystemUtils.IsElevatedPrivilege;
 
             label_plugin.Text = AgentInfo.PluginStatus;
 
@@ -118,7 +118,7 @@ namespace RemoteDesktopManager.Jump.Agent
                 // Returning true marks the key handled so no other control processes Escape.
                 return true;
             }
-            return base.ProcessDialogKey((keyData));
+            return base.ProcessDialogKey(keyData);
 
         }
 
@@ -144,15 +144,15 @@ namespace RemoteDesktopManager.Jump.Agent
             // created or once it is gone, the change is not shown.
             if (IsHandleCreated)
             {
-                var result = this.Invoke(new Action(SetServiceStatus));
+                Invoke(new Action(SetServiceStatus));
             }
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && components_ != null)
+            if (disposing && components != null)
             {
-                components_.Dispose();
+                components.Dispose();
             }
             // A form disposed without closing still holds its subscription.
             ServiceManager.StatusChanged -= ServiceManager_StatusChanged;
@@ -161,9 +161,9 @@ namespace RemoteDesktopManager.Jump.Agent
 
         private void InitializeComponent()
         {
-            components_ = new System.ComponentModel.Container();
+            components = new System.ComponentModel.Container();
             var resources = new ComponentResourceManager(typeof(FrmAbout));
-            enhancedPictureBox4 = new Daldevel.RemoteDesktopManager.Controls.EnhancedPictureBox();
+            imgLogo = new Daldevel.RemoteDesktopManager.Controls.EnhancedPictureBox();
             officePanel = new Daldevel.RemoteDesktopManager.Controls.OfficePanel();
             imgServiceStatus = new Daldevel.RemoteDesktopManager.Controls.EnhancedPictureBox();
             imgDwankStatus = new Daldevel.RemoteDesktopManager.Controls.EnhancedPictureBox();
@@ -171,33 +171,33 @@ namespace RemoteDesktopManager.Jump.Agent
             lblEnabledSshFunctionallity = new Label();
             lblSshServer = new Label();
             btn_ok = new Button();
-            pct_shield = new Label();
+            lblElevated = new Label();
             lblService = new Label();
             lbl_version = new Label();
-            lbl_res_version = new Label();
+            lblDescription = new Label();
             lblInstallPath = new Label();
             lbl_buildnumber = new Label();
             lblCaption = new Label();
             label_plugin = new Label();
-            lblWebsite = new Label();
-            toolTip = new ToolTip(components_);
-            ((ISupportInitialize)enhancedPictureBox4).BeginInit();
+            lblCopyright = new Label();
+            toolTip = new ToolTip(components);
+            ((ISupportInitialize)imgLogo).BeginInit();
             officePanel.SuspendLayout();
             ((ISupportInitialize)imgServiceStatus).BeginInit();
             ((ISupportInitialize)imgDwankStatus).BeginInit();
             ((ISupportInitialize)imgSshEnabled).BeginInit();
             SuspendLayout();
             // 
-            // enhancedPictureBox4
+            // imgLogo
             // 
-            enhancedPictureBox4.BackColor = Color.White;
-            enhancedPictureBox4.Image = Icons.ApplicationRDMA64x64;
-            enhancedPictureBox4.Location = new Point(26, 24);
-            enhancedPictureBox4.Name = "enhancedPictureBox4";
-            enhancedPictureBox4.Size = new Size(32, 32);
-            enhancedPictureBox4.SizeMode = PictureBoxSizeMode.StretchImage;
-            enhancedPictureBox4.TabIndex = 0;
-            enhancedPictureBox4.TabStop = false;
+            imgLogo.BackColor = Color.White;
+            imgLogo.Image = Icons.ApplicationRDMA64x64;
+            imgLogo.Location = new Point(26, 24);
+            imgLogo.Name = "imgLogo";
+            imgLogo.Size = new Size(32, 32);
+            imgLogo.SizeMode = PictureBoxSizeMode.StretchImage;
+            imgLogo.TabIndex = 0;
+            imgLogo.TabStop = false;
             // 
             // officePanel
             // 
@@ -208,15 +208,15 @@ namespace RemoteDesktopManager.Jump.Agent
             officePanel.Controls.Add(lblEnabledSshFunctionallity);
             officePanel.Controls.Add(lblSshServer);
             officePanel.Controls.Add(btn_ok);
-            officePanel.Controls.Add(pct_shield);
+            officePanel.Controls.Add(lblElevated);
             officePanel.Controls.Add(lblService);
             officePanel.Controls.Add(lbl_version);
-            officePanel.Controls.Add(lbl_res_version);
+            officePanel.Controls.Add(lblDescription);
             officePanel.Controls.Add(lblInstallPath);
             officePanel.Controls.Add(lbl_buildnumber);
             officePanel.Controls.Add(lblCaption);
             officePanel.Controls.Add(label_plugin);
-            officePanel.Controls.Add(lblWebsite);
+            officePanel.Controls.Add(lblCopyright);
             officePanel.Dock = DockStyle.Fill;
             officePanel.Location = new Point(4, 4);
             officePanel.Name = "officePanel";
@@ -286,16 +286,16 @@ namespace RemoteDesktopManager.Jump.Agent
             btn_ok.Visible = false;
             btn_ok.Click += btn_ok_Click;
             // 
-            // pct_shield
+            // lblElevated
             // 
-            pct_shield.AutoSize = true;
-            pct_shield.Font = new Font("", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            pct_shield.Location = new Point(86, 112);
-            pct_shield.Name = "pct_shield";
-            pct_shield.Size = new Size(97, 13);
-            pct_shield.TabIndex = 37;
-            pct_shield.Tag = "";
-            pct_shield.Text = "";
+            lblElevated.AutoSize = true;
+            lblElevated.Font = new Font("", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblElevated.Location = new Point(86, 112);
+            lblElevated.Name = "lblElevated";
+            lblElevated.Size = new Size(97, 13);
+            lblElevated.TabIndex = 37;
+            lblElevated.Tag = "";
+            lblElevated.Text = "";
             // 
             // lblService
             // 
@@ -323,15 +323,15 @@ namespace RemoteDesktopManager.Jump.Agent
             lbl_version.Text = "";
             lbl_version.TextAlign = ContentAlignment.MiddleLeft;
             // 
-            // lbl_res_version
+            // lblDescription
             // 
-            lbl_res_version.AutoSize = true;
-            lbl_res_version.Location = new Point(86, 94);
-            lbl_res_version.Name = "lbl_res_version";
-            lbl_res_version.Size = new Size(74, 13);
-            lbl_res_version.TabIndex = 23;
-            lbl_res_version.Tag = "";
-            lbl_res_version.Text = "";
+            lblDescription.AutoSize = true;
+            lblDescription.Location = new Point(86, 94);
+            lblDescription.Name = "lblDescription";
+            lblDescription.Size = new Size(74, 13);
+            lblDescription.TabIndex = 23;
+            lblDescription.Tag = "";
+            lblDescription.Text = "";
             // 
             // lblInstallPath
             // 
@@ -383,25 +383,25 @@ namespace RemoteDesktopManager.Jump.Agent
             label_plugin.Text = "";
             label_plugin.TextAlign = ContentAlignment.MiddleLeft;
             // 
-            // lblWebsite
+            // lblCopyright
             // 
-            lblWebsite.AutoSize = true;
-            lblWebsite.BackColor = Color.Transparent;
-            lblWebsite.Location = new Point(86, 40);
-            lblWebsite.Margin = new Padding(6, 0, 3, 0);
-            lblWebsite.MaximumSize = new Size(0, 17);
-            lblWebsite.Name = "lblWebsite";
-            lblWebsite.Size = new Size(82, 13);
-            lblWebsite.TabIndex = 20;
-            lblWebsite.Tag = "";
-            lblWebsite.Text = "";
-            lblWebsite.TextAlign = ContentAlignment.MiddleLeft;
+            lblCopyright.AutoSize = true;
+            lblCopyright.BackColor = Color.Transparent;
+            lblCopyright.Location = new Point(86, 40);
+            lblCopyright.Margin = new Padding(6, 0, 3, 0);
+            lblCopyright.MaximumSize = new Size(0, 17);
+            lblCopyright.Name = "lblCopyright";
+            lblCopyright.Size = new Size(82, 13);
+            lblCopyright.TabIndex = 20;
+            lblCopyright.Tag = "";
+            lblCopyright.Text = "";
+            lblCopyright.TextAlign = ContentAlignment.MiddleLeft;
             // 
             // FrmAbout
             // 
             AutoScaleMode = AutoScaleMode.None;
             ClientSize = new Size(464, 229);
-            Controls.Add(enhancedPictureBox4);
+            Controls.Add(imgLogo);
             Controls.Add(officePanel);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
@@ -413,7 +413,7 @@ namespace RemoteDesktopManager.Jump.Agent
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "";
-            ((ISupportInitialize)enhancedPictureBox4).EndInit();
+            ((ISupportInitialize)imgLogo).EndInit();
             officePanel.ResumeLayout(false);
             officePanel.PerformLayout();
             ((ISupportInitialize)imgServiceStatus).EndInit();
