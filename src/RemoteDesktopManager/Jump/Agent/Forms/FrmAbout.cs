@@ -89,14 +89,11 @@ namespace RemoteDesktopManager.Jump.Agent.Forms {
         /// separately, so a change between the reads can briefly show them out of step.
         /// </summary>
         private void UpdateConnectionStatus() {
-            System.Windows.Forms.Label label = lblConnectionStatus;
-            string text;
             if (!AgentService.IsConnected) {
-                text = StringTable.Get(1);
+                lblConnectionStatus.Text = StringTable.Get(1);
             } else {
-                text = StringTable.Get(28);
+                lblConnectionStatus.Text = StringTable.Get(28);
             }
-            label.Text = text;
             pictureBoxConnectionStatus.Image = AgentService.IsConnected ? Resources.BadgeNoticeSmall : Resources.BadgeWarningSmall;
         }
         private void OnConnectionStatusChanged(object sender, System.EventArgs e) {
@@ -194,7 +191,7 @@ namespace RemoteDesktopManager.Jump.Agent.Forms {
             pictureBoxLicenseStatus.TabIndex = 41;
             pictureBoxLicenseStatus.TabStop = false;
             lblFeatureStatus.AutoSize = true;
-            lblFeatureStatus.Font = new System.Drawing.Font(StringTable.Get(1902), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
+            lblFeatureStatus.Font = new System.Drawing.Font(StringTable.Get(1902), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             lblFeatureStatus.Location = new System.Drawing.Point(81, 185);
             lblFeatureStatus.Name = StringTable.Get(1943);
             lblFeatureStatus.Size = new System.Drawing.Size(206, 13);
@@ -202,7 +199,7 @@ namespace RemoteDesktopManager.Jump.Agent.Forms {
             lblFeatureStatus.Tag = StringTable.Get(1988);
             lblFeatureStatus.Text = StringTable.Get(2003);
             lblLicenseStatus.AutoSize = true;
-            lblLicenseStatus.Font = new System.Drawing.Font(StringTable.Get(1902), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
+            lblLicenseStatus.Font = new System.Drawing.Font(StringTable.Get(1902), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             lblLicenseStatus.Location = new System.Drawing.Point(81, 165);
             lblLicenseStatus.Name = StringTable.Get(2068);
             lblLicenseStatus.Size = new System.Drawing.Size(206, 13);
@@ -218,7 +215,7 @@ namespace RemoteDesktopManager.Jump.Agent.Forms {
             btnDebug.Visible = false;
             btnDebug.Click += new System.EventHandler(btnDebug_Click);
             lblElevated.AutoSize = true;
-            lblElevated.Font = new System.Drawing.Font(StringTable.Get(1902), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+            lblElevated.Font = new System.Drawing.Font(StringTable.Get(1902), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             lblElevated.Location = new System.Drawing.Point(86, 112);
             lblElevated.Name = StringTable.Get(2114);
             lblElevated.Size = new System.Drawing.Size(97, 13);
@@ -226,7 +223,7 @@ namespace RemoteDesktopManager.Jump.Agent.Forms {
             lblElevated.Tag = "";
             lblElevated.Text = StringTable.Get(2157);
             lblConnectionStatus.AutoSize = true;
-            lblConnectionStatus.Font = new System.Drawing.Font(StringTable.Get(1902), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
+            lblConnectionStatus.Font = new System.Drawing.Font(StringTable.Get(1902), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             lblConnectionStatus.Location = new System.Drawing.Point(81, 145);
             lblConnectionStatus.Name = StringTable.Get(2196);
             lblConnectionStatus.Size = new System.Drawing.Size(158, 13);
@@ -235,7 +232,7 @@ namespace RemoteDesktopManager.Jump.Agent.Forms {
             lblConnectionStatus.Text = StringTable.Get(2221);
             lblProductName.AutoSize = true;
             lblProductName.BackColor = System.Drawing.Color.Transparent;
-            lblProductName.Font = new System.Drawing.Font(StringTable.Get(2268), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
+            lblProductName.Font = new System.Drawing.Font(StringTable.Get(2268), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             lblProductName.Location = new System.Drawing.Point(81, 21);
             lblProductName.Margin = new System.Windows.Forms.Padding(6, 0, 3, 0);
             lblProductName.MaximumSize = new System.Drawing.Size(0, 17);
@@ -253,7 +250,7 @@ namespace RemoteDesktopManager.Jump.Agent.Forms {
             lblCopyright.Tag = StringTable.Get(1988);
             lblCopyright.Text = StringTable.Get(2376);
             lblWebsite.AutoSize = true;
-            lblWebsite.Font = new System.Drawing.Font(StringTable.Get(2268), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+            lblWebsite.Font = new System.Drawing.Font(StringTable.Get(2268), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             lblWebsite.ForeColor = System.Drawing.SystemColors.HotTrack;
             lblWebsite.Location = new System.Drawing.Point(285, 41);
             lblWebsite.Name = StringTable.Get(2401);
@@ -273,7 +270,7 @@ namespace RemoteDesktopManager.Jump.Agent.Forms {
             lblVersion.Text = StringTable.Get(2461);
             lblVersion.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             lblWebsiteCaption.AutoSize = true;
-            lblWebsiteCaption.Font = new System.Drawing.Font(StringTable.Get(2268), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
+            lblWebsiteCaption.Font = new System.Drawing.Font(StringTable.Get(2268), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             lblWebsiteCaption.Location = new System.Drawing.Point(274, 21);
             lblWebsiteCaption.Name = StringTable.Get(2476);
             lblWebsiteCaption.Size = new System.Drawing.Size(91, 13);
