@@ -30,11 +30,10 @@ namespace Daldevel.RemoteDesktopManager.Controls
         public class ColorTableOffice2007 : ProfessionalColorTable
         {
             /// <summary>
-            /// Despite the name this holds the tool strip back colour, and it is also used for the
-            /// gradients, panels and content panel, so border and background are always the same
-            /// colour.
+            /// The tool strip back colour. It is also used for the border, gradients, panels and
+            /// content panel, so border and background are always the same colour.
             /// </summary>
-            private readonly Color toolStripBorderColor =
+            private readonly Color toolStripBackColor =
                 UxThemes.Office2007NormalColorTable.ToolStripBackColor;
 
 
@@ -55,7 +54,7 @@ namespace Daldevel.RemoteDesktopManager.Controls
             /// Image margin and drop-down background both read this field, while the menu strip
             /// itself uses the fixed colour in MenuStripGradientBegin below.
             /// </summary>
-            private readonly Color menuStripGradientBegin =
+            private readonly Color menuStripBackColor =
                 UxThemes.Office2007NormalColorTable.MenuStripBackColor;
 
             public ColorTableOffice2007()
@@ -188,32 +187,32 @@ namespace Daldevel.RemoteDesktopManager.Controls
 
             public override Color ImageMarginGradientBegin
             {
-                get { return menuStripGradientBegin; }
+                get { return menuStripBackColor; }
             }
 
             public override Color ImageMarginGradientEnd
             {
-                get { return menuStripGradientBegin; }
+                get { return menuStripBackColor; }
             }
 
             public override Color ImageMarginGradientMiddle
             {
-                get { return menuStripGradientBegin; }
+                get { return menuStripBackColor; }
             }
 
             public override Color ImageMarginRevealedGradientBegin
             {
-                get { return menuStripGradientBegin; }
+                get { return menuStripBackColor; }
             }
 
             public override Color ImageMarginRevealedGradientEnd
             {
-                get { return menuStripGradientBegin; }
+                get { return menuStripBackColor; }
             }
 
             public override Color ImageMarginRevealedGradientMiddle
             {
-                get { return menuStripGradientBegin; }
+                get { return menuStripBackColor; }
             }
 
             public override Color MenuBorder
@@ -260,7 +259,7 @@ namespace Daldevel.RemoteDesktopManager.Controls
             }
 
             /// <summary>
-            /// These fixed values take no notice of menuStripGradientBegin, so changing the theme's
+            /// These fixed values take no notice of menuStripBackColor, so changing the theme's
             /// menu back colour leaves the menu strip itself as it is.
             /// </summary>
             public override Color MenuStripGradientBegin
@@ -324,47 +323,47 @@ namespace Daldevel.RemoteDesktopManager.Controls
 
             public override Color ToolStripBorder
             {
-                get { return toolStripBorderColor; }
+                get { return toolStripBackColor; }
             }
 
             public override Color ToolStripContentPanelGradientBegin
             {
-                get { return toolStripBorderColor; }
+                get { return toolStripBackColor; }
             }
 
             public override Color ToolStripContentPanelGradientEnd
             {
-                get { return toolStripBorderColor; }
+                get { return toolStripBackColor; }
             }
 
             public override Color ToolStripDropDownBackground
             {
-                get { return menuStripGradientBegin; }
+                get { return menuStripBackColor; }
             }
 
             public override Color ToolStripGradientBegin
             {
-                get { return toolStripBorderColor; }
+                get { return toolStripBackColor; }
             }
 
             public override Color ToolStripGradientEnd
             {
-                get { return toolStripBorderColor; }
+                get { return toolStripBackColor; }
             }
 
             public override Color ToolStripGradientMiddle
             {
-                get { return toolStripBorderColor; }
+                get { return toolStripBackColor; }
             }
 
             public override Color ToolStripPanelGradientBegin
             {
-                get { return toolStripBorderColor; }
+                get { return toolStripBackColor; }
             }
 
             public override Color ToolStripPanelGradientEnd
             {
-                get { return toolStripBorderColor; }
+                get { return toolStripBackColor; }
             }
         }
     }
