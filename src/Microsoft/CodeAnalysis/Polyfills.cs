@@ -1,5 +1,4 @@
 using System;
-using System.Security.Cryptography;
 
 // keyword embedded is needed to use the System.Runtime.CompilerServices.RefSafetyRulesAttribute
 // Ex: https://stackoverflow.com/questions/73234801/missing-compiler-required-member-system-runtime-compilerservices-refsafetyrules
@@ -24,11 +23,11 @@ namespace System.Runtime.CompilerServices
     [AttributeUsage(AttributeTargets.Module, AllowMultiple = false, Inherited = false)]
     internal sealed partial class RefSafetyRulesAttribute : Attribute
     {
-        public RefSafetyRulesAttribute(int a)
+        public RefSafetyRulesAttribute(int version)
         {
             // The compiler emits this on the module with the ref safety rules version. The value
             // is kept in Version.
-            Version = a;
+            Version = version;
         }
 
         public int Version { get; }
